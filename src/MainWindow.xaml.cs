@@ -1,13 +1,14 @@
-using System.Windows.Controls;
+using System.Collections.ObjectModel;
+using System.Windows;
 
 namespace WpfApp1
 {
-    public partial class MainWindow : System.Windows.Window
+    public partial class MainWindow : Window
     {
         /// <summary>
         /// Lengths vary on purpose so the grid shows short and very long cell text side by side.
         /// </summary>
-        public System.Collections.ObjectModel.ObservableCollection<Test> items = new System.Collections.ObjectModel.ObservableCollection<Test>();
+        public ObservableCollection<Test> items = new ObservableCollection<Test>();
         public MainWindow()
         {
             InitializeComponent();
